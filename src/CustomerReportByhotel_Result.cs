@@ -1,0 +1,24 @@
+namespace Renlator.Agency.Calnevex.Data
+{
+    using System;
+    
+    /// <summary>
+    /// Row shape of CustomerReportByhotel; born is a non-nullable DateTime, so a null birth date
+    /// from the procedure fails materialization.
+    /// </summary>
+    public class CustomerReportByhotel_Result
+    {
+        public Nullable<int> hotel { get; set; }
+        public Nullable<int> claim { get; set; }
+        public System.DateTime born { get; set; }
+        public Nullable<System.DateTime> ndateend { get; set; }
+        public Nullable<System.DateTime> ndatebeg { get; set; }
+        public string name { get; set; }
+        public string lname { get; set; }
+        public string human { get; set; }
+        public string pnumber { get; set; }
+        public string address { get; set; }
+        public string phones { get; set; }
+        public string email { get; set; }
+    }
+}
