@@ -3,14 +3,14 @@ namespace Renlator.Agency.Calnevex.Data
     using System;
     
     /// <summary>
-    /// Row shape of CustomerReportByhotel; born is a non-nullable DateTime, so a null birth date
-    /// from the procedure fails materialization.
+    /// Row shape of CustomerReportByhotel; born is nullable, as people.born is, so a guest with no
+    /// birth date reads as null.
     /// </summary>
     public class CustomerReportByhotel_Result
     {
         public Nullable<int> hotel { get; set; }
         public Nullable<int> claim { get; set; }
-        public System.DateTime born { get; set; }
+        public Nullable<System.DateTime> born { get; set; }
         public Nullable<System.DateTime> ndateend { get; set; }
         public Nullable<System.DateTime> ndatebeg { get; set; }
         public string name { get; set; }
