@@ -37,9 +37,11 @@ public class ContextTests
             Assert.Equal(("Tours", (short)5, true, 1.25m, (int?)null), (partner.name, partner.author, partner.active, partner.rate, partner.town));
             var person = db.people.Single();
             Assert.Equal((7, "Ann", new DateTime(1990, 2, 3), (short?)36), (person.claim, person.name, person.born, person.age));
-            Assert.Equal(("Coast", 1), (db.regions.Single().name, db.regions.Single().state));
+            var region = db.regions.Single();
+            Assert.Equal(("Coast", 1), (region.name, region.state));
             Assert.Equal("GR", db.states.Single().alias);
-            Assert.Equal(("Port", 1, (int?)null), (db.towns.Single().name, db.towns.Single().state, db.towns.Single().region));
+            var town = db.towns.Single();
+            Assert.Equal(("Port", 1, (int?)null), (town.name, town.state, town.region));
         }
     }
 
